@@ -1,0 +1,11 @@
+using PHS.Core.Events.Args.Networking;
+
+namespace Tcp.NET.Core.SSL.Events.Args
+{
+    /// <summary>
+    /// server
+    /// </summary>
+    public class TcpSSLServer : ConnectionEventArgs
+    {
+    }
+}
